@@ -3,6 +3,9 @@ using UnityEngine;
 
 public partial class Test : NetworkBehaviour
 {
+    Rigidbody2D rb;
+    float speed;
+
     void Start()
     {
         rb = GetComponent<Rigidbody2D>();
